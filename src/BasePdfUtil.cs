@@ -30,10 +30,10 @@ namespace PdfUtui
                 {
                     Rectangle rectangle = reader.GetPageSize(i);
                     Context context = new Context(new MapSizeA0());
-                    // Points to millimetres: 72 points per inch, 25.4 mm per inch. A 595.28 x
-                    // 841.89 point page floors to 210 x 297.
-                    context.pdfHeight = (int)Math.Floor(rectangle.Height * 25.4 / 72);
-                    context.pdfWidth = (int)Math.Floor(rectangle.Width * 25.4 / 72);
+                    // Points to millimetres: 72 points per inch, 25.4 mm per inch. A 595 x 842 or
+                    // 595.28 x 841.89 point page rounds to 210 x 297.
+                    context.pdfHeight = (int)Math.Round(rectangle.Height * 25.4 / 72);
+                    context.pdfWidth = (int)Math.Round(rectangle.Width * 25.4 / 72);
                     // Ten requests walk the full cycle of ten states once, from MapSizeA0 to
                     // MapSizeOther, so each check runs exactly once.
                     for (int step = 0; step < 10; step++)

@@ -39,14 +39,17 @@ namespace PdfUtui.Tests
                 new[] { 419.53f, 595.28f },   // A5
                 new[] { 1683.78f, 2383.94f }, // A1
                 new[] { 1190.6f, 2000f },     // A2 lengthened
-                new[] { 500f, 500f });        // no format
+                new[] { 500f, 500f },         // no format
+                new[] { 2383.94f, 3370.39f }, // A0, just under 841 x 1189 mm
+                new[] { 595f, 842f },         // A4 in whole points
+                new[] { 841.89f, 1190.55f }); // A3, just under 420 mm high
             PdfUtil pdfUtil = new PdfUtil { path = file };
             int A0 = 1, A0Plus = 1, A1 = 1, A1Plus = 1, A2 = 1, A2Plus = 1, A3 = 1, A4 = 1, A5 = 1, other = 1, pageCount = 99;
             pdfUtil.GetPdfSize(ref A0, ref A0Plus, ref A1, ref A1Plus, ref A2, ref A2Plus, ref A3, ref A4, ref A5, ref other, ref pageCount);
             File.Delete(file);
 
-            Assert.Equal(5, pageCount);
-            Assert.Equal(new[] { 1, 1, 2, 1, 1, 2, 1, 2, 2, 2 }, new[] { A0, A0Plus, A1, A1Plus, A2, A2Plus, A3, A4, A5, other });
+            Assert.Equal(8, pageCount);
+            Assert.Equal(new[] { 2, 1, 2, 1, 1, 2, 2, 3, 2, 2 }, new[] { A0, A0Plus, A1, A1Plus, A2, A2Plus, A3, A4, A5, other });
         }
 
         [Fact]
